@@ -1,0 +1,7 @@
+namespace Teldalix.Network.Core
+{
+    public enum ApplicationClientType
+    {
+        Unknown
+    }
+}
