@@ -1,5 +1,4 @@
 using Teldalix.Network.Core;
-using Teldalix.Photon.Helpers;
 
 namespace Teldalix.Photon.Helpers
 {
