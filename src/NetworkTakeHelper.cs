@@ -22,14 +22,12 @@ namespace Teldalix.Photon.Helpers
         /// </summary>
         public static Hashtable ToHashTable(ITakeInfo takeInfo)
         {
-            Hashtable hashTable = new Hashtable
+            return new Hashtable
             {
                 {_id_key, takeInfo.Id },
                 {_displayName_key, takeInfo.DisplayName },
                 {_subtakes_key, takeInfo.Subtakes }
             };
-
-            return hashTable;
         }
     }
 }
